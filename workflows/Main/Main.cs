@@ -1,0 +1,6 @@
+namespace Garrelix_TheAutomationChallengeV2
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
