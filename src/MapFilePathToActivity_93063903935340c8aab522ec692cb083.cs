@@ -14,11 +14,11 @@ namespace UiPath
             if (relativePath == "Main.xaml")
             {
                 // Each call loads the named assembly and creates a fresh activity instance.
-                return (System.Activities.Activity)System.Activator.CreateInstance("Garrelix-TheAutomationChallengeV2_Main", "Garrelix_TheAutomationChallengeV2.Main").Unwrap();
+                return (System.Activities.Activity)Activator.CreateInstance("Garrelix-TheAutomationChallengeV2_Main", "Garrelix_TheAutomationChallengeV2.Main").Unwrap();
             }
             if (relativePath == "StartChallenge.xaml")
             {
-                return (System.Activities.Activity)System.Activator.CreateInstance("Garrelix-TheAutomationChallengeV2_StartChallenge", "Garrelix_TheAutomationChallengeV2.StartChallenge").Unwrap();
+                return (System.Activities.Activity)Activator.CreateInstance("Garrelix-TheAutomationChallengeV2_StartChallenge", "Garrelix_TheAutomationChallengeV2.StartChallenge").Unwrap();
             }
 
             return null;
